@@ -1,7 +1,9 @@
 // A plain stand-in for Unity's UnityEngine, written from SliderLoop's calls: no rendering, no player, no editor.
 // The scene is a list of GameObjects; messages are sent by reflection; the console stands in for the screen's log.
 using System;
+using System.Buffers.Binary;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 
@@ -122,9 +124,27 @@ namespace UnityEngine
             return LoadAll<T>(path).FirstOrDefault();
         }
 
+        // Reads Resources/<path>.png beside the running program: a sheet of square frames gives a sprite a frame,
+        // named <file>_<n> as Unity names a sheet's slices; a one-frame file gives one sprite named after the file.
         public static T[] LoadAll<T>(string path) where T : Object
         {
-            return new T[0];
+            string file = Path.Combine(AppContext.BaseDirectory, "Resources", path + ".png");
+            if (!File.Exists(file))
+            {
+                return new T[0];
+            }
+            byte[] header = new byte[24];
+            using (FileStream stream = File.OpenRead(file))
+            {
+                stream.ReadExactly(header);
+            }
+            int width = BinaryPrimitives.ReadInt32BigEndian(header.AsSpan(16));
+            int height = BinaryPrimitives.ReadInt32BigEndian(header.AsSpan(20));
+            int frames = width / height;
+            string fileName = Path.GetFileName(path);
+            return Enumerable.Range(0, frames)
+                .Select(n => new Sprite { name = frames == 1 ? fileName : fileName + "_" + n })
+                .OfType<T>().ToArray();
         }
     }
 }

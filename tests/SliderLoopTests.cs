@@ -24,6 +24,11 @@ public class SliderLoopTests
         };
     }
 
+    private static string SpriteName(SliderLoop plate)
+    {
+        return plate.GetComponent<SpriteRenderer>().sprite?.name;
+    }
+
     [Fact]
     public void StartFillsTheDropdownGroupedByClass()
     {
@@ -45,6 +50,7 @@ public class SliderLoopTests
 
         Assert.Equal(new[] { "Quartz", "SiO₂", "Tectosilicates", "Trigonal" }, Titles(plate));
         Assert.Equal(new[] { "colorless, clear (with no alterations)", "-", "weak", "-", "anisotropic", "I", "-", "-", "Uniaxial (+)" }, Properties(plate));
+        Assert.Equal("quartz_ppl_0", SpriteName(plate));
     }
 
     [Fact]
@@ -56,6 +62,22 @@ public class SliderLoopTests
         plate.slider.value = 3;
 
         Assert.Equal("30", plate.numberSlider.text);
+        Assert.Equal("quartz_ppl_3", SpriteName(plate));
+    }
+
+    [Fact]
+    public void PolarsSwitchThePlateBetweenItsSheets()
+    {
+        SliderLoop plate = Program.BuildScene();
+        plate.dropdownmenu.value = 76;
+
+        plate.gameObject.SendMessage("boolPolars");
+        plate.slider.value = 4;
+        Assert.Equal("quartz_xpl_4", SpriteName(plate));
+
+        plate.gameObject.SendMessage("boolPolars");
+        plate.slider.value = 5;
+        Assert.Equal("quartz_ppl_5", SpriteName(plate));
     }
 
     [Fact]
@@ -85,6 +107,36 @@ public class SliderLoopTests
         Assert.Equal("0", plate.numberSlider.text);
         Assert.Equal(new[] { "Choose a mineral", "", "", "" }, Titles(plate));
         Assert.All(Properties(plate), text => Assert.Equal(string.Empty, text));
+        Assert.Equal("null", SpriteName(plate));
+    }
+
+    [Fact]
+    public void EveryMineralShowsSheetsOfItsOwnAndEveryHeaderTheEmptyPlate()
+    {
+        SliderLoop plate = Program.BuildScene();
+        List<Dropdown.OptionData> options = plate.dropdownmenu.options;
+        HashSet<string> sheets = new HashSet<string>();
+
+        foreach (string polars in new[] { "PPL", "XPL" })
+        {
+            for (int option = 1; option < options.Count; option++)
+            {
+                plate.dropdownmenu.value = option;
+                string shown = SpriteName(plate);
+                if (options[option].text.StartsWith("<color=brown>"))
+                {
+                    Assert.Equal("null", shown);
+                }
+                else
+                {
+                    Assert.EndsWith("_0", shown);
+                    Assert.True(sheets.Add(shown), options[option].text + " in " + polars + " shares the sheet of " + shown);
+                }
+            }
+            plate.gameObject.SendMessage("boolPolars");
+        }
+
+        Assert.Equal(184, sheets.Count);
     }
 
     [Fact]
