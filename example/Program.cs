@@ -56,13 +56,13 @@ public static class Program
             {
                 continue;
             }
-            if (words[0] == "pick")
+            if (words[0] == "pick" && words.Length > 1 && int.TryParse(words[1], out int option))
             {
-                sliderLoop.dropdownmenu.value = int.Parse(words[1]);
+                sliderLoop.dropdownmenu.value = option;
             }
-            else if (words[0] == "rotate")
+            else if (words[0] == "rotate" && words.Length > 1 && float.TryParse(words[1], out float step))
             {
-                sliderLoop.slider.value = float.Parse(words[1]);
+                sliderLoop.slider.value = step;
             }
             else
             {

@@ -721,7 +721,7 @@ public class SliderLoop : MonoBehaviour
             case 9: // Barite
                 textMineralName.text = "Barite";
                 textMineralFormula.text = "BaSO₄";
-                textMineralClass.text = "Carbonate";
+                textMineralClass.text = "Sulfate";
                 textMineralCrystalSystem.text = "Orthorhombic";
                 min_Color.text = "colorless, pale yellow, pale green, pale brown";
                 min_Pleocroism.text = "none to very weak ";
